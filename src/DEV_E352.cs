@@ -64,15 +64,12 @@ namespace Brilator.FaceID
             "E352";
 
         /// <summary>
-        /// 0x5f5e0ff is 99,999,999, the largest eight-digit employee number.
+        /// The largest eight-digit employee number.
         /// </summary>
         public int MaxValueInEmployeeCode =>
-            0x5f5e0ff;
+            99999999;
 
-        /// <summary>
-        /// 0x12 is 18 modules.
-        /// </summary>
         public int ModuleCount =>
-            0x12;
+            18;
     }
 }
